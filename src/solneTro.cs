@@ -171,6 +171,8 @@ namespace Sylavik
       // Tag holds the cell index and Text holds the day number, so the same cell can show a
       // different day after a month change.
       int tg = Convert.ToInt16(((Control)sender).Tag);
+      // The LEAP cell holds no day, so a click on it picks nothing.
+      if (tg == 38) return;
       currentDateX = new DateTime(currentDateX.Year, currentDateX.Month, Convert.ToInt16(btn[tg].Text));
     
       // The first pick clears both old marks and sets the start date. The second pick sets the end

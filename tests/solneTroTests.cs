@@ -123,6 +123,21 @@ namespace Sylavik
     }
 
     [Fact]
+    public void LeapCellClickPicksNothing()
+    {
+      solneTro cal = Show(new DateTime(2028, 2, 10));
+      string range = Child(cal, "labDateRange").Text;
+      bool fired = false;
+      cal.sDateChanged += d => fired = true;
+      cal.eDateChanged += d => fired = true;
+
+      Click(cal, 38);
+
+      Assert.Equal(range, Child(cal, "labDateRange").Text);
+      Assert.False(fired);
+    }
+
+    [Fact]
     public void LeapTurnedOnAfterLoadShowsErrorInMessage()
     {
       solneTro cal = Show(new DateTime(2028, 2, 10), c => c.showLeapYear = false);
