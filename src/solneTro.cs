@@ -138,9 +138,8 @@ namespace Sylavik
               btn[r].Text = c.ToString();
               btn[r].BackColor = Color.FromArgb(20, 20, 20);
               btn[r].Enabled = true;
-              // Today's day is shaded only when the shown month number equals today's month and no
-              // first pick is waiting.
-              if (c == curDate.Day & month == curDate.Month & firstSelected == 0){
+              // Today's date (day, month and year) is shaded only when no first pick is waiting.
+              if (c == DateTime.Now.Day & month == curDate.Month & DateTime.Now.Year == curDate.Year & firstSelected == 0){
                 btn[r].BackColor = Color.FromArgb(50, 50, 50);
                 startDay = c;
               }

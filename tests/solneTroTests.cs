@@ -109,6 +109,22 @@ namespace Sylavik
     }
 
     [Fact]
+    public void OnlyTodaysCellIsShaded()
+    {
+      solneTro cal = Show(DateTime.Today);
+      Func<int> shaded = () =>
+      {
+        for (int i = 1; i <= 37; i++)
+          if (Child(cal, "btn" + i).BackColor.ToArgb() == Color.FromArgb(50, 50, 50).ToArgb()) return i;
+        return 0;
+      };
+      Assert.Equal(DateTime.Today.Day.ToString(), Child(cal, "btn" + shaded()).Text);
+
+      MouseUp(cal, "btnYear", MouseButtons.Left);
+      Assert.Equal(0, shaded());
+    }
+
+    [Fact]
     public void LeapCellShowsOnlyInLeapYears()
     {
       solneTro cal = Show(new DateTime(2028, 2, 10));
