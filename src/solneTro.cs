@@ -98,7 +98,7 @@ namespace Sylavik
       }
       this.ResumeLayout();
       setDate();
-      labDateRange.Text = sDate.ToShortDateString() + " - " + eDate.ToShortDateString();
+      labDateRange.Text = sDate.ToString(dateFormat ?? "d") + " - " + eDate.ToString(dateFormat ?? "d");
       labMessage.Font = AFont;
       // The message is shown once, then cleared.
       labMessage.Text = msg;
@@ -200,7 +200,7 @@ namespace Sylavik
         sDate = currentDateX;
       }
       
-      labDateRange.Text = sDate.ToShortDateString() + " - " + eDate.ToShortDateString();
+      labDateRange.Text = sDate.ToString(dateFormat ?? "d") + " - " + eDate.ToString(dateFormat ?? "d");
       
       // Both events fire on every pick, even when only one date changed.
       if (sDateChanged != null) {

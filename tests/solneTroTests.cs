@@ -79,6 +79,17 @@ namespace Sylavik
     }
 
     [Fact]
+    public void DateFormatWritesTheRange()
+    {
+      solneTro cal = Show(new DateTime(2028, 2, 10), c => c.dateFormat = "yyyy-MM-dd");
+
+      Click(cal, 22);
+      Click(cal, 7);
+
+      Assert.Equal("2028-02-05 - 2028-02-20", Child(cal, "labDateRange").Text);
+    }
+
+    [Fact]
     public void MonthButtonStepsForwardOnLeftAndBackOtherwise()
     {
       solneTro cal = Show(new DateTime(2028, 2, 10));
