@@ -36,9 +36,9 @@ namespace Sylavik
       ((Button)Child(cal, "btn" + cell)).PerformClick();
     }
 
-    static string Head(string format, DateTime d)
+    static string Month(DateTime d)
     {
-      return string.Format(format, d).ToUpper();
+      return string.Format("{0:MMM}", d).ToUpper();
     }
 
     [Fact]
@@ -55,8 +55,13 @@ namespace Sylavik
         Assert.Equal(day ? (i - 2).ToString() : "", cell.Text);
         Assert.Equal(day, cell.Enabled);
       }
-      Assert.Equal(Head("{0:MMM}", feb), Child(cal, "btnMonth").Text);
+      Assert.Equal(Month(feb), Child(cal, "btnMonth").Text);
       Assert.Equal("2028", Child(cal, "btnYear").Text);
+      ToolTip tips = (ToolTip)typeof(solneTro).GetField("toolTip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cal);
+      Assert.Equal("Left Click add Month | Right Click sub Month", tips.GetToolTip(Child(cal, "btnMonth")));
+      Assert.Equal("Left Click add Year | Right Click sub Year", tips.GetToolTip(Child(cal, "btnYear")));
+      string today = DateTime.Today.ToShortDateString();
+      Assert.Equal(today + " - " + today, Child(cal, "labDateRange").Text);
       Assert.Equal("hello", Child(cal, "labMessage").Text);
       Assert.Null(cal.msg);
     }
@@ -95,13 +100,13 @@ namespace Sylavik
       solneTro cal = Show(new DateTime(2028, 2, 10));
 
       MouseUp(cal, "btnMonth", MouseButtons.Left);
-      Assert.Equal(Head("{0:MMM}", new DateTime(2028, 3, 1)), Child(cal, "btnMonth").Text);
+      Assert.Equal(Month(new DateTime(2028, 3, 1)), Child(cal, "btnMonth").Text);
       Assert.Equal("31", Child(cal, "btn34").Text); // 1 March 2028 is a Wednesday
       Assert.Equal("", Child(cal, "btn35").Text);
 
       MouseUp(cal, "btnMonth", MouseButtons.Right);
       MouseUp(cal, "btnMonth", MouseButtons.Right);
-      Assert.Equal(Head("{0:MMM}", new DateTime(2028, 1, 1)), Child(cal, "btnMonth").Text);
+      Assert.Equal(Month(new DateTime(2028, 1, 1)), Child(cal, "btnMonth").Text);
     }
 
     [Fact]
