@@ -147,7 +147,7 @@ namespace Sylavik
           }
         }
       
-        if (showLeapYear){  
+        if (showLeapYear & btn[38] != null){  
           if (DateTime.IsLeapYear(curDate.Year)){
               btn[38].Enabled = true;
               btn[38].Text = "LEAP";

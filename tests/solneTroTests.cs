@@ -170,17 +170,14 @@ namespace Sylavik
     }
 
     [Fact]
-    public void LeapTurnedOnAfterLoadShowsErrorInMessage()
+    public void LeapTurnedOnAfterLoadStepsMonthsWithoutError()
     {
       solneTro cal = Show(new DateTime(2028, 2, 10), c => c.showLeapYear = false);
       cal.showLeapYear = true;
 
-      string expected = null;
-      try { Child(cal, "btn38").Enabled = true; } catch (NullReferenceException ex) { expected = ex.Message; }
-
       MouseUp(cal, "btnMonth", MouseButtons.Left);
 
-      Assert.Equal(expected, Child(cal, "labMessage").Text);
+      Assert.Equal("", Child(cal, "labMessage").Text);
     }
   }
 }
